@@ -14,8 +14,7 @@ public class ExplosiveBarrel : MonoBehaviour
     public void Explode()
     {
         exploded = true;
-        GameObject tmp = (GameObject)Instantiate(explosionPrefab, transform.position, Quaternion.identity);
-        Destroy(tmp, 2);
+        Destroy(Instantiate(explosionPrefab, transform.position, Quaternion.identity), 2);
         // The barrel stays in the scene until its delayed destroy, so it is hidden and loses its
         // collider here.
         renderer.enabled = false;
